@@ -3,6 +3,8 @@ using GoogleMobileAds.Api;
 
 public class AdScript : MonoBehaviour
 {
+    private BannerView bannerView;
+
     // Start is called before the first frame update
     void Start()
     {
@@ -14,7 +16,7 @@ public class AdScript : MonoBehaviour
         AdRequest request = new AdRequest.Builder().Build();
         // Created on each Start and docked at the top of the screen; SmartBanner width follows the
         // screen's width.
-        BannerView bannerView = new BannerView(adUnitId, AdSize.SmartBanner, AdPosition.Top);
+        bannerView = new BannerView(adUnitId, AdSize.SmartBanner, AdPosition.Top);
         bannerView.LoadAd(request);
     }
 
@@ -23,5 +25,10 @@ public class AdScript : MonoBehaviour
     void Update()
     {
         
+    }
+
+    void OnDestroy()
+    {
+        bannerView?.Destroy();
     }
 }

@@ -13,4 +13,5 @@ public enum AdPosition { Top }
 public class BannerView(string adUnitId, AdSize size, AdPosition position)
 {
     public void LoadAd(AdRequest request) => Console.WriteLine($"Banner ad requested: {adUnitId} {size} {position}");
+    public void Destroy() { }
 }
